@@ -28,9 +28,9 @@ namespace Ex04
                 {
                     Console.WriteLine("OverflowException::" + ex.Message);
                 }
-                catch(AgeZeroException ex)
+                catch(AgeException ex)
                 {
-                    Console.WriteLine("AgeZeroException::" + ex.Message);      
+                    Console.WriteLine(ex.GetType().Name + "::" + ex.Message);      
                 }
                 finally
                 {

@@ -58,9 +58,10 @@ namespace Tests
             string again = "Calling finally block...\nTry again...\n";
             Assert.Equal(6, lines.Length);
             Assert.StartsWith("FormatException::", lines[1]);
+            Assert.EndsWith(again, lines[1]);
             Assert.Equal("AgeZeroException::Age can't be zero!\n" + again, lines[2]);
             Assert.StartsWith("OverflowException::", lines[3]);
-            Assert.EndsWith(again, lines[1] + lines[3]);
+            Assert.EndsWith(again, lines[3]);
             Assert.Equal("AgeTooHighException::Is this human?!\n" + again, lines[4]);
             Assert.Equal("Alibaba's age is 128\nCalling finally block...\nMain ended...\n", lines[5]);
         }

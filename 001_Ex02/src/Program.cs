@@ -24,7 +24,7 @@ namespace Ex02
 
         public static UInt64 LCM(UInt64 x, UInt64 y)
         {
-            return x * y / GCD(x, y);
+            return x == 0 ? 0 : x / GCD(x, y) * y;
         }
 
         static void Main(string[] args)
